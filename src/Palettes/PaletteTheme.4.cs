@@ -15,21 +15,21 @@ namespace Autodesk.Windows.Palettes
         [DefaultValue((string)null)]
         public System.Windows.Media.Color PaletteTabBorderColor
         {
-            // The getter takes no fallback and does no caching of its own. Whatever the base store
-            // returns for this key is handed straight to the caller, so every read reflects the
+            // The getter takes no fallback and does no caching of its own. Whatever this theme's
+            // colour property holds for this key is handed straight to the caller, so every read reflects the
             // latest SetColor.
             get
             {
-                return base.GetColor("PaletteTabBorderColor");
+                return GetColor("PaletteTabBorderColor");
             }
             // SetColor takes the value first and the key second, the reverse of GetColor. Keep
             // that order when adding properties; both arguments are strings or colors only by
             // type, and a swap would not compile only because Color is not a string.
             set
             {
-                // Writing goes through the base store rather than a field, so any other theme
-                // object reading the same key through ThemeBase sees this value.
-                base.SetColor(value, "PaletteTabBorderColor");
+                // Writing goes through this theme's colour property rather than a field, so
+                // every reader of the same key on this theme sees this value.
+                SetColor(value, "PaletteTabBorderColor");
             }
         }
 
@@ -42,11 +42,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTabHighlightColor");
+                return GetColor("PaletteTabHighlightColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTabHighlightColor");
+                SetColor(value, "PaletteTabHighlightColor");
             }
         }
 
@@ -55,11 +55,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTabScrollColor");
+                return GetColor("PaletteTabScrollColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTabScrollColor");
+                SetColor(value, "PaletteTabScrollColor");
             }
         }
 
@@ -68,11 +68,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTabScrollHoverColor");
+                return GetColor("PaletteTabScrollHoverColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTabScrollHoverColor");
+                SetColor(value, "PaletteTabScrollHoverColor");
             }
         }
 
@@ -86,11 +86,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteSearchInactiveTopColor");
+                return GetColor("PaletteSearchInactiveTopColor");
             }
             set
             {
-                base.SetColor(value, "PaletteSearchInactiveTopColor");
+                SetColor(value, "PaletteSearchInactiveTopColor");
             }
         }
 
@@ -99,11 +99,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteSearchInactiveBottomColor");
+                return GetColor("PaletteSearchInactiveBottomColor");
             }
             set
             {
-                base.SetColor(value, "PaletteSearchInactiveBottomColor");
+                SetColor(value, "PaletteSearchInactiveBottomColor");
             }
         }
 
@@ -116,11 +116,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteSearchActiveTopColor");
+                return GetColor("PaletteSearchActiveTopColor");
             }
             set
             {
-                base.SetColor(value, "PaletteSearchActiveTopColor");
+                SetColor(value, "PaletteSearchActiveTopColor");
             }
         }
 
@@ -129,11 +129,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteSearchActiveBottomColor");
+                return GetColor("PaletteSearchActiveBottomColor");
             }
             set
             {
-                base.SetColor(value, "PaletteSearchActiveBottomColor");
+                SetColor(value, "PaletteSearchActiveBottomColor");
             }
         }
 
@@ -146,11 +146,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteActivityIndicatorOutlineColor");
+                return GetColor("PaletteActivityIndicatorOutlineColor");
             }
             set
             {
-                base.SetColor(value, "PaletteActivityIndicatorOutlineColor");
+                SetColor(value, "PaletteActivityIndicatorOutlineColor");
             }
         }
 
@@ -159,11 +159,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteColumnHeaderBackgroundColor");
+                return GetColor("PaletteColumnHeaderBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "PaletteColumnHeaderBackgroundColor");
+                SetColor(value, "PaletteColumnHeaderBackgroundColor");
             }
         }
 
@@ -172,11 +172,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteHyperlinkTextColor");
+                return GetColor("PaletteHyperlinkTextColor");
             }
             set
             {
-                base.SetColor(value, "PaletteHyperlinkTextColor");
+                SetColor(value, "PaletteHyperlinkTextColor");
             }
         }
 
@@ -185,11 +185,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTreeOrListBackgroundColor");
+                return GetColor("PaletteTreeOrListBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTreeOrListBackgroundColor");
+                SetColor(value, "PaletteTreeOrListBackgroundColor");
             }
         }
 
@@ -203,11 +203,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarBackgroundColor");
+                return GetColor("PaletteAnchorBarBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarBackgroundColor");
+                SetColor(value, "PaletteAnchorBarBackgroundColor");
             }
         }
 
@@ -216,11 +216,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarOuterBorderColor");
+                return GetColor("PaletteAnchorBarOuterBorderColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarOuterBorderColor");
+                SetColor(value, "PaletteAnchorBarOuterBorderColor");
             }
         }
 
@@ -233,11 +233,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarEmbossRightBottomColor");
+                return GetColor("PaletteAnchorBarEmbossRightBottomColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarEmbossRightBottomColor");
+                SetColor(value, "PaletteAnchorBarEmbossRightBottomColor");
             }
         }
 
@@ -246,11 +246,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarEmbossLeftTopColor");
+                return GetColor("PaletteAnchorBarEmbossLeftTopColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarEmbossLeftTopColor");
+                SetColor(value, "PaletteAnchorBarEmbossLeftTopColor");
             }
         }
 
@@ -259,11 +259,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarInnerHighlightColor");
+                return GetColor("PaletteAnchorBarInnerHighlightColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarInnerHighlightColor");
+                SetColor(value, "PaletteAnchorBarInnerHighlightColor");
             }
         }
 
@@ -276,11 +276,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarGradientColor1");
+                return GetColor("PaletteAnchorBarGradientColor1");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarGradientColor1");
+                SetColor(value, "PaletteAnchorBarGradientColor1");
             }
         }
 
@@ -289,11 +289,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarGradientColor2");
+                return GetColor("PaletteAnchorBarGradientColor2");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarGradientColor2");
+                SetColor(value, "PaletteAnchorBarGradientColor2");
             }
         }
 
@@ -302,11 +302,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarActiveTitleBackgroundColor");
+                return GetColor("PaletteAnchorBarActiveTitleBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarActiveTitleBackgroundColor");
+                SetColor(value, "PaletteAnchorBarActiveTitleBackgroundColor");
             }
         }
 
@@ -315,11 +315,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteAnchorBarCaptionTextColor");
+                return GetColor("PaletteAnchorBarCaptionTextColor");
             }
             set
             {
-                base.SetColor(value, "PaletteAnchorBarCaptionTextColor");
+                SetColor(value, "PaletteAnchorBarCaptionTextColor");
             }
         }
 
@@ -333,11 +333,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlHighlightColor");
+                return GetColor("ControlHighlightColor");
             }
             set
             {
-                base.SetColor(value, "ControlHighlightColor");
+                SetColor(value, "ControlHighlightColor");
             }
         }
 
@@ -346,11 +346,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlBorderColor");
+                return GetColor("ControlBorderColor");
             }
             set
             {
-                base.SetColor(value, "ControlBorderColor");
+                SetColor(value, "ControlBorderColor");
             }
         }
 
@@ -359,11 +359,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlActiveOuterBorderColor");
+                return GetColor("ControlActiveOuterBorderColor");
             }
             set
             {
-                base.SetColor(value, "ControlActiveOuterBorderColor");
+                SetColor(value, "ControlActiveOuterBorderColor");
             }
         }
 
@@ -376,11 +376,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlErrorOuterBorderColor");
+                return GetColor("ControlErrorOuterBorderColor");
             }
             set
             {
-                base.SetColor(value, "ControlErrorOuterBorderColor");
+                SetColor(value, "ControlErrorOuterBorderColor");
             }
         }
 
@@ -389,11 +389,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlCaretColor");
+                return GetColor("ControlCaretColor");
             }
             set
             {
-                base.SetColor(value, "ControlCaretColor");
+                SetColor(value, "ControlCaretColor");
             }
         }
 
@@ -402,11 +402,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTextActiveColor");
+                return GetColor("PaletteTextActiveColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTextActiveColor");
+                SetColor(value, "PaletteTextActiveColor");
             }
         }
 
@@ -415,11 +415,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTextInactiveColor");
+                return GetColor("PaletteTextInactiveColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTextInactiveColor");
+                SetColor(value, "PaletteTextInactiveColor");
             }
         }
 
@@ -432,11 +432,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTextSearchPlaceholderColor");
+                return GetColor("PaletteTextSearchPlaceholderColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTextSearchPlaceholderColor");
+                SetColor(value, "PaletteTextSearchPlaceholderColor");
             }
         }
 
@@ -450,11 +450,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTextSearchUserstringColor");
+                return GetColor("PaletteTextSearchUserstringColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTextSearchUserstringColor");
+                SetColor(value, "PaletteTextSearchUserstringColor");
             }
         }
 
@@ -463,11 +463,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PaletteTextSearchAutocompleteColor");
+                return GetColor("PaletteTextSearchAutocompleteColor");
             }
             set
             {
-                base.SetColor(value, "PaletteTextSearchAutocompleteColor");
+                SetColor(value, "PaletteTextSearchAutocompleteColor");
             }
         }
 
@@ -480,11 +480,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlTextColor");
+                return GetColor("ControlTextColor");
             }
             set
             {
-                base.SetColor(value, "ControlTextColor");
+                SetColor(value, "ControlTextColor");
             }
         }
 
@@ -493,11 +493,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlInactiveTextColor");
+                return GetColor("ControlInactiveTextColor");
             }
             set
             {
-                base.SetColor(value, "ControlInactiveTextColor");
+                SetColor(value, "ControlInactiveTextColor");
             }
         }
 
@@ -506,11 +506,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlDisabledTextColor");
+                return GetColor("ControlDisabledTextColor");
             }
             set
             {
-                base.SetColor(value, "ControlDisabledTextColor");
+                SetColor(value, "ControlDisabledTextColor");
             }
         }
 
@@ -519,11 +519,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ControlActiveTextColor");
+                return GetColor("ControlActiveTextColor");
             }
             set
             {
-                base.SetColor(value, "ControlActiveTextColor");
+                SetColor(value, "ControlActiveTextColor");
             }
         }
 
@@ -536,11 +536,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PropertyInspectorCategoryBackgroundColor");
+                return GetColor("PropertyInspectorCategoryBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "PropertyInspectorCategoryBackgroundColor");
+                SetColor(value, "PropertyInspectorCategoryBackgroundColor");
             }
         }
 
@@ -549,11 +549,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PropertyInspectorSubCategoryBackgroundColor");
+                return GetColor("PropertyInspectorSubCategoryBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "PropertyInspectorSubCategoryBackgroundColor");
+                SetColor(value, "PropertyInspectorSubCategoryBackgroundColor");
             }
         }
 
@@ -562,11 +562,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PropertyInspectorItemBorderColor");
+                return GetColor("PropertyInspectorItemBorderColor");
             }
             set
             {
-                base.SetColor(value, "PropertyInspectorItemBorderColor");
+                SetColor(value, "PropertyInspectorItemBorderColor");
             }
         }
 
@@ -575,11 +575,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PropertyInspectorTextLabelColor");
+                return GetColor("PropertyInspectorTextLabelColor");
             }
             set
             {
-                base.SetColor(value, "PropertyInspectorTextLabelColor");
+                SetColor(value, "PropertyInspectorTextLabelColor");
             }
         }
 
@@ -592,11 +592,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuItemHoverBackgroundTopColor");
+                return GetColor("MenuItemHoverBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "MenuItemHoverBackgroundTopColor");
+                SetColor(value, "MenuItemHoverBackgroundTopColor");
             }
         }
 
@@ -605,11 +605,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuItemHoverBackgroundBottomColor");
+                return GetColor("MenuItemHoverBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "MenuItemHoverBackgroundBottomColor");
+                SetColor(value, "MenuItemHoverBackgroundBottomColor");
             }
         }
 
@@ -618,11 +618,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuItemHoverBorderColor");
+                return GetColor("MenuItemHoverBorderColor");
             }
             set
             {
-                base.SetColor(value, "MenuItemHoverBorderColor");
+                SetColor(value, "MenuItemHoverBorderColor");
             }
         }
 
@@ -631,11 +631,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuTextColor");
+                return GetColor("MenuTextColor");
             }
             set
             {
-                base.SetColor(value, "MenuTextColor");
+                SetColor(value, "MenuTextColor");
             }
         }
 
@@ -644,11 +644,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuBackgroundColor");
+                return GetColor("MenuBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "MenuBackgroundColor");
+                SetColor(value, "MenuBackgroundColor");
             }
         }
 
@@ -657,11 +657,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuInnerBorderColor");
+                return GetColor("MenuInnerBorderColor");
             }
             set
             {
-                base.SetColor(value, "MenuInnerBorderColor");
+                SetColor(value, "MenuInnerBorderColor");
             }
         }
 
@@ -670,11 +670,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuOuterBorderColor");
+                return GetColor("MenuOuterBorderColor");
             }
             set
             {
-                base.SetColor(value, "MenuOuterBorderColor");
+                SetColor(value, "MenuOuterBorderColor");
             }
         }
 
@@ -683,11 +683,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuCheckMarkColor");
+                return GetColor("MenuCheckMarkColor");
             }
             set
             {
-                base.SetColor(value, "MenuCheckMarkColor");
+                SetColor(value, "MenuCheckMarkColor");
             }
         }
 
@@ -696,11 +696,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("MenuSeparatorColor");
+                return GetColor("MenuSeparatorColor");
             }
             set
             {
-                base.SetColor(value, "MenuSeparatorColor");
+                SetColor(value, "MenuSeparatorColor");
             }
         }
 
@@ -714,11 +714,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonBorderColor");
+                return GetColor("SquareButtonBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonBorderColor");
+                SetColor(value, "SquareButtonBorderColor");
             }
         }
 
@@ -727,11 +727,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonBackgroundColor");
+                return GetColor("SquareButtonBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonBackgroundColor");
+                SetColor(value, "SquareButtonBackgroundColor");
             }
         }
 
@@ -740,11 +740,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonDisabledBorderColor");
+                return GetColor("SquareButtonDisabledBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonDisabledBorderColor");
+                SetColor(value, "SquareButtonDisabledBorderColor");
             }
         }
 
@@ -753,11 +753,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonDisabledBackgroundColor");
+                return GetColor("SquareButtonDisabledBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonDisabledBackgroundColor");
+                SetColor(value, "SquareButtonDisabledBackgroundColor");
             }
         }
 
@@ -766,11 +766,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonHoverBorderColor");
+                return GetColor("SquareButtonHoverBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonHoverBorderColor");
+                SetColor(value, "SquareButtonHoverBorderColor");
             }
         }
 
@@ -779,11 +779,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonHoverHighlightColor");
+                return GetColor("SquareButtonHoverHighlightColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonHoverHighlightColor");
+                SetColor(value, "SquareButtonHoverHighlightColor");
             }
         }
 
@@ -796,11 +796,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonHoverBackgroundTopColor");
+                return GetColor("SquareButtonHoverBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonHoverBackgroundTopColor");
+                SetColor(value, "SquareButtonHoverBackgroundTopColor");
             }
         }
 
@@ -809,11 +809,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonHoverBackgroundBottomColor");
+                return GetColor("SquareButtonHoverBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonHoverBackgroundBottomColor");
+                SetColor(value, "SquareButtonHoverBackgroundBottomColor");
             }
         }
 
@@ -822,11 +822,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonClickBorderColor");
+                return GetColor("SquareButtonClickBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonClickBorderColor");
+                SetColor(value, "SquareButtonClickBorderColor");
             }
         }
 
@@ -835,11 +835,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonClickHighlightColor");
+                return GetColor("SquareButtonClickHighlightColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonClickHighlightColor");
+                SetColor(value, "SquareButtonClickHighlightColor");
             }
         }
 
@@ -848,11 +848,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonClickBackgroundTopColor");
+                return GetColor("SquareButtonClickBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonClickBackgroundTopColor");
+                SetColor(value, "SquareButtonClickBackgroundTopColor");
             }
         }
 
@@ -861,11 +861,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonClickBackgroundBottomColor");
+                return GetColor("SquareButtonClickBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonClickBackgroundBottomColor");
+                SetColor(value, "SquareButtonClickBackgroundBottomColor");
             }
         }
 
@@ -878,11 +878,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonToggledBorderColor");
+                return GetColor("SquareButtonToggledBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonToggledBorderColor");
+                SetColor(value, "SquareButtonToggledBorderColor");
             }
         }
 
@@ -891,11 +891,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonToggledBackgroundColor");
+                return GetColor("SquareButtonToggledBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonToggledBackgroundColor");
+                SetColor(value, "SquareButtonToggledBackgroundColor");
             }
         }
 
@@ -904,11 +904,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonToggledHoverBorderColor");
+                return GetColor("SquareButtonToggledHoverBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonToggledHoverBorderColor");
+                SetColor(value, "SquareButtonToggledHoverBorderColor");
             }
         }
 
@@ -917,11 +917,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonToggledHoverBackgroundColor");
+                return GetColor("SquareButtonToggledHoverBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonToggledHoverBackgroundColor");
+                SetColor(value, "SquareButtonToggledHoverBackgroundColor");
             }
         }
 
@@ -930,11 +930,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonToggledDisabledBorderColor");
+                return GetColor("SquareButtonToggledDisabledBorderColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonToggledDisabledBorderColor");
+                SetColor(value, "SquareButtonToggledDisabledBorderColor");
             }
         }
 
@@ -943,11 +943,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("SquareButtonToggledDisabledBackgroundColor");
+                return GetColor("SquareButtonToggledDisabledBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "SquareButtonToggledDisabledBackgroundColor");
+                SetColor(value, "SquareButtonToggledDisabledBackgroundColor");
             }
         }
 
@@ -960,11 +960,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxBackgroundTopColor");
+                return GetColor("ComboBoxBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxBackgroundTopColor");
+                SetColor(value, "ComboBoxBackgroundTopColor");
             }
         }
 
@@ -973,11 +973,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxBackgroundBottomColor");
+                return GetColor("ComboBoxBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxBackgroundBottomColor");
+                SetColor(value, "ComboBoxBackgroundBottomColor");
             }
         }
 
@@ -986,11 +986,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxBorderColor");
+                return GetColor("ComboBoxBorderColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxBorderColor");
+                SetColor(value, "ComboBoxBorderColor");
             }
         }
 
@@ -999,11 +999,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxActiveBackgroundTopColor");
+                return GetColor("ComboBoxActiveBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxActiveBackgroundTopColor");
+                SetColor(value, "ComboBoxActiveBackgroundTopColor");
             }
         }
 
@@ -1012,11 +1012,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxActiveBackgroundBottomColor");
+                return GetColor("ComboBoxActiveBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxActiveBackgroundBottomColor");
+                SetColor(value, "ComboBoxActiveBackgroundBottomColor");
             }
         }
 
@@ -1025,11 +1025,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxArrowColor");
+                return GetColor("ComboBoxArrowColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxArrowColor");
+                SetColor(value, "ComboBoxArrowColor");
             }
         }
 
@@ -1042,11 +1042,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxArrowShadowColor");
+                return GetColor("ComboBoxArrowShadowColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxArrowShadowColor");
+                SetColor(value, "ComboBoxArrowShadowColor");
             }
         }
 
@@ -1055,11 +1055,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxHoverTextColor");
+                return GetColor("ComboBoxHoverTextColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxHoverTextColor");
+                SetColor(value, "ComboBoxHoverTextColor");
             }
         }
 
@@ -1068,11 +1068,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxTextColor");
+                return GetColor("ComboBoxTextColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxTextColor");
+                SetColor(value, "ComboBoxTextColor");
             }
         }
 
@@ -1081,11 +1081,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxSelectTextColor");
+                return GetColor("ComboBoxSelectTextColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxSelectTextColor");
+                SetColor(value, "ComboBoxSelectTextColor");
             }
         }
 
@@ -1094,11 +1094,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxDisabledTextColor");
+                return GetColor("ComboBoxDisabledTextColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxDisabledTextColor");
+                SetColor(value, "ComboBoxDisabledTextColor");
             }
         }
 
@@ -1107,11 +1107,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxHoverBackgroundTopColor");
+                return GetColor("ComboBoxHoverBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxHoverBackgroundTopColor");
+                SetColor(value, "ComboBoxHoverBackgroundTopColor");
             }
         }
 
@@ -1120,11 +1120,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxHoverBackgroundBottomColor");
+                return GetColor("ComboBoxHoverBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxHoverBackgroundBottomColor");
+                SetColor(value, "ComboBoxHoverBackgroundBottomColor");
             }
         }
 
@@ -1133,11 +1133,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxHoverBorderColor");
+                return GetColor("ComboBoxHoverBorderColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxHoverBorderColor");
+                SetColor(value, "ComboBoxHoverBorderColor");
             }
         }
 
@@ -1146,11 +1146,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxSelectBackgroundTopColor");
+                return GetColor("ComboBoxSelectBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxSelectBackgroundTopColor");
+                SetColor(value, "ComboBoxSelectBackgroundTopColor");
             }
         }
 
@@ -1159,11 +1159,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxSelectBackgroundBottomColor");
+                return GetColor("ComboBoxSelectBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxSelectBackgroundBottomColor");
+                SetColor(value, "ComboBoxSelectBackgroundBottomColor");
             }
         }
 
@@ -1176,11 +1176,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxHoverSelectHighlightColor");
+                return GetColor("ComboBoxHoverSelectHighlightColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxHoverSelectHighlightColor");
+                SetColor(value, "ComboBoxHoverSelectHighlightColor");
             }
         }
 
@@ -1189,11 +1189,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("ComboBoxSeparatorColor");
+                return GetColor("ComboBoxSeparatorColor");
             }
             set
             {
-                base.SetColor(value, "ComboBoxSeparatorColor");
+                SetColor(value, "ComboBoxSeparatorColor");
             }
         }
 
@@ -1206,11 +1206,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxBackgroundColor");
+                return GetColor("CheckBoxBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxBackgroundColor");
+                SetColor(value, "CheckBoxBackgroundColor");
             }
         }
 
@@ -1219,11 +1219,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxBorderColor");
+                return GetColor("CheckBoxBorderColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxBorderColor");
+                SetColor(value, "CheckBoxBorderColor");
             }
         }
 
@@ -1232,11 +1232,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxHoverBackgroundColor");
+                return GetColor("CheckBoxHoverBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxHoverBackgroundColor");
+                SetColor(value, "CheckBoxHoverBackgroundColor");
             }
         }
 
@@ -1245,11 +1245,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxHoverBorderColor");
+                return GetColor("CheckBoxHoverBorderColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxHoverBorderColor");
+                SetColor(value, "CheckBoxHoverBorderColor");
             }
         }
 
@@ -1258,11 +1258,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxPressedBackgroundColor");
+                return GetColor("CheckBoxPressedBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxPressedBackgroundColor");
+                SetColor(value, "CheckBoxPressedBackgroundColor");
             }
         }
 
@@ -1271,11 +1271,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxPressedBorderColor");
+                return GetColor("CheckBoxPressedBorderColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxPressedBorderColor");
+                SetColor(value, "CheckBoxPressedBorderColor");
             }
         }
 
@@ -1284,11 +1284,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("CheckBoxCheckColor");
+                return GetColor("CheckBoxCheckColor");
             }
             set
             {
-                base.SetColor(value, "CheckBoxCheckColor");
+                SetColor(value, "CheckBoxCheckColor");
             }
         }
 
@@ -1301,11 +1301,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonActiveTextColor");
+                return GetColor("PushButtonActiveTextColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonActiveTextColor");
+                SetColor(value, "PushButtonActiveTextColor");
             }
         }
 
@@ -1314,11 +1314,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonBackgroundTopColor");
+                return GetColor("PushButtonBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonBackgroundTopColor");
+                SetColor(value, "PushButtonBackgroundTopColor");
             }
         }
 
@@ -1327,11 +1327,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonBackgroundBottomColor");
+                return GetColor("PushButtonBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonBackgroundBottomColor");
+                SetColor(value, "PushButtonBackgroundBottomColor");
             }
         }
 
@@ -1340,11 +1340,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonBorderColor");
+                return GetColor("PushButtonBorderColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonBorderColor");
+                SetColor(value, "PushButtonBorderColor");
             }
         }
 
@@ -1353,11 +1353,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonActiveBackgroundTopColor");
+                return GetColor("PushButtonActiveBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonActiveBackgroundTopColor");
+                SetColor(value, "PushButtonActiveBackgroundTopColor");
             }
         }
 
@@ -1366,11 +1366,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonActiveBackgroundBottomColor");
+                return GetColor("PushButtonActiveBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonActiveBackgroundBottomColor");
+                SetColor(value, "PushButtonActiveBackgroundBottomColor");
             }
         }
 
@@ -1383,11 +1383,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonActiveShadowColor");
+                return GetColor("PushButtonActiveShadowColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonActiveShadowColor");
+                SetColor(value, "PushButtonActiveShadowColor");
             }
         }
 
@@ -1396,11 +1396,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonHoverBorderColor");
+                return GetColor("PushButtonHoverBorderColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonHoverBorderColor");
+                SetColor(value, "PushButtonHoverBorderColor");
             }
         }
 
@@ -1409,11 +1409,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonHoverBackgroundTopColor");
+                return GetColor("PushButtonHoverBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonHoverBackgroundTopColor");
+                SetColor(value, "PushButtonHoverBackgroundTopColor");
             }
         }
 
@@ -1422,11 +1422,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("PushButtonHoverBackgroundBottomColor");
+                return GetColor("PushButtonHoverBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "PushButtonHoverBackgroundBottomColor");
+                SetColor(value, "PushButtonHoverBackgroundBottomColor");
             }
         }
 
@@ -1439,11 +1439,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("GroupGripColor");
+                return GetColor("GroupGripColor");
             }
             set
             {
-                base.SetColor(value, "GroupGripColor");
+                SetColor(value, "GroupGripColor");
             }
         }
 
@@ -1452,11 +1452,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("GroupGripShadowColor");
+                return GetColor("GroupGripShadowColor");
             }
             set
             {
-                base.SetColor(value, "GroupGripShadowColor");
+                SetColor(value, "GroupGripShadowColor");
             }
         }
 
@@ -1469,11 +1469,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputBackgroundColor");
+                return GetColor("TextInputBackgroundColor");
             }
             set
             {
-                base.SetColor(value, "TextInputBackgroundColor");
+                SetColor(value, "TextInputBackgroundColor");
             }
         }
 
@@ -1482,11 +1482,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputBorderColor");
+                return GetColor("TextInputBorderColor");
             }
             set
             {
-                base.SetColor(value, "TextInputBorderColor");
+                SetColor(value, "TextInputBorderColor");
             }
         }
 
@@ -1495,11 +1495,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputInnerShadowColor");
+                return GetColor("TextInputInnerShadowColor");
             }
             set
             {
-                base.SetColor(value, "TextInputInnerShadowColor");
+                SetColor(value, "TextInputInnerShadowColor");
             }
         }
 
@@ -1508,11 +1508,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputActiveBackgroundTopColor");
+                return GetColor("TextInputActiveBackgroundTopColor");
             }
             set
             {
-                base.SetColor(value, "TextInputActiveBackgroundTopColor");
+                SetColor(value, "TextInputActiveBackgroundTopColor");
             }
         }
 
@@ -1521,11 +1521,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputActiveBackgroundBottomColor");
+                return GetColor("TextInputActiveBackgroundBottomColor");
             }
             set
             {
-                base.SetColor(value, "TextInputActiveBackgroundBottomColor");
+                SetColor(value, "TextInputActiveBackgroundBottomColor");
             }
         }
 
@@ -1534,11 +1534,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputActiveHighlightColor");
+                return GetColor("TextInputActiveHighlightColor");
             }
             set
             {
-                base.SetColor(value, "TextInputActiveHighlightColor");
+                SetColor(value, "TextInputActiveHighlightColor");
             }
         }
 
@@ -1551,11 +1551,11 @@ namespace Autodesk.Windows.Palettes
         {
             get
             {
-                return base.GetColor("TextInputActiveTextColor");
+                return GetColor("TextInputActiveTextColor");
             }
             set
             {
-                base.SetColor(value, "TextInputActiveTextColor");
+                SetColor(value, "TextInputActiveTextColor");
             }
         }
     }

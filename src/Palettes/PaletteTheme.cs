@@ -2015,28 +2015,4 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty BoldFontProperty;
 
     public static readonly DependencyProperty IsDarkProperty;
-
-    /// <summary>
-    /// The readonly modifier fixes only which dictionary the field refers to. Entries can still be
-    /// added, replaced or removed at any time. The tuple elements are unnamed, so code reads them
-    /// as Item1 and Item2. Giving them names later does not change the tuple's run-time type. Add
-    /// throws on a duplicate key, the indexer getter throws KeyNotFoundException for an absent key,
-    /// and TryGetValue returns false instead. Dictionary enumeration order is not guaranteed, so
-    /// nothing may depend on the order in which entries come back.
-    /// </summary>
-    private static readonly Dictionary<string, (string, DependencyProperty)> _brushProperty;
-
-    /// <summary>
-    /// This has the same readonly and lookup rules as _brushProperty. The value is the identifier
-    /// alone, without a string beside it.
-    /// </summary>
-    private static readonly Dictionary<string, DependencyProperty> _colorProperty;
-
-    /// <summary>
-    /// The readonly modifier fixes the array reference, but each element can still be overwritten,
-    /// and the length is fixed when the array is created. Unlike the two dictionaries, an array
-    /// keeps its elements in index order, so code walking it sees the pairs in the order they were
-    /// stored. Each pair's strings are unnamed and read as Item1 and Item2.
-    /// </summary>
-    private static readonly (string, string)[] _colorBlend;
 }
