@@ -28,7 +28,7 @@ namespace Autodesk.Windows.Palettes
         /// Zero until SetMainFrameWindow is called; CanDrop and Drop read its bounds in screen
         /// coordinates.
         /// </summary>
-        private static nint _mainWnd = nint.Zero;
+        private static nint _mainWnd = System.IntPtr.Zero;
         public static nint mainFrameWindow() 
         {
             return _mainWnd;
