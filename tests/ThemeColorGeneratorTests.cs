@@ -51,11 +51,11 @@ namespace WindowsPalettes.Tests
         }
 
         [Fact]
-        public void BaseKeyNotYetGeneratedGivesOverallColorUnchanged()
+        public void BaseKeyNotYetGeneratedAppliesOperationsToOverallColor()
         {
             var colors = new HSBColors("LaterColor") { Op(OperationType.Add, 0, 0, 5) };
 
-            Assert.Equal(Overall, new ThemeColorGenerator(Overall).GenerateHSBColor(colors, Generated(("OverallColor", Overall))));
+            Assert.Equal(new HSBColor(350, 50, 95), new ThemeColorGenerator(Overall).GenerateHSBColor(colors, Generated(("OverallColor", Overall))));
         }
 
         [Fact]

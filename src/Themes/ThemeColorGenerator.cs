@@ -123,9 +123,9 @@ public class ThemeColorGenerator
             }
             catch (KeyNotFoundException)
             {
-                // A base key that has not been generated yet returns the overall color unchanged,
-                // without applying any entries.
-                return baseColor;
+                // A base key that has not been generated yet falls back to the overall color, as an
+                // empty dictionary does, and the entries are still applied.
+                baseColor = OverallColor;
             }
         }
 
