@@ -45,9 +45,6 @@ namespace WindowsPalettes.Tests
         public void Dispose()
         {
             _dialog.Close();
-            // Each dialog's helper stays subscribed to the host; a closed one must not hear the next test's events.
-            Highlighter.HighlightStateChanged = null;
-            Highlighter.HighlightRefreshed = null;
         }
 
         private Form Marker(string name) => _dialog.Helper.OverlayWindows[name].Window;
@@ -77,6 +74,34 @@ namespace WindowsPalettes.Tests
             Highlighter.SetHighlightState(1);
             Assert.Equal(["nameLabel", "okButton"], VisibleMarkers());
             Assert.Equal(_dialog.OkButton.PointToScreen(new Point(_dialog.OkButton.Width - 2, 3)), Marker("okButton").Location);
+
+            // A closed dialog leaves the host's events, so it hears no later state.
+            _dialog.Close();
+            Assert.Null(Highlighter.HighlightStateChanged);
+            Assert.Null(Highlighter.HighlightRefreshed);
+        }
+
+        [Fact]
+        public void DialogShownModallyAgainMarksItsControlsAgain()
+        {
+            using var dialog = new HighlightDialog();
+            using var timer = new Timer { Interval = 100 };
+            string[]? shownMarkers = null;
+            timer.Tick += (sender, args) =>
+            {
+                timer.Stop();
+                Highlighter.SetHighlightState(1);
+                shownMarkers = dialog.Helper.OverlayWindows.Where(pair => pair.Value.Window.Visible).Select(pair => pair.Key).OrderBy(key => key).ToArray();
+                dialog.Close();
+            };
+            timer.Start();
+            dialog.ShowDialog();
+            shownMarkers = null;
+
+            timer.Start();
+            dialog.ShowDialog();
+
+            Assert.Equal(["nameLabel", "okButton"], shownMarkers);
         }
 
         [Fact]

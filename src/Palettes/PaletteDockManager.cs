@@ -85,7 +85,7 @@ namespace Autodesk.Windows.Palettes
                     }
                
                    
-                    _top.Add(palette);
+                    _left.Add(palette);
                     palette.CurrentDockState = DockStyle.Left;
                     _paletteCollection.Add(palette);
                     break;

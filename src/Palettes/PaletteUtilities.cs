@@ -37,7 +37,7 @@ internal static class PaletteUtilities
         {
             handled = true;
             // HTCAPTION.
-            return new IntPtr(1);
+            return new IntPtr(2);
         }
         Rect topLeftResize = new Rect(visibleRect.TopLeft, cornerSize);
         // Corners come before edges because the edge strips below also cover the corner squares.

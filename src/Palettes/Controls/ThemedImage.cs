@@ -36,11 +36,10 @@ namespace Autodesk.Windows.Palettes.Controls
 
 		private void commonInit()
 		{
-			// The handler is added to a shared settings object and never removed here, so that
-			// object keeps every instance reachable.
-			ThemeManager.PaletteSettings
-				.PropertyChanged
-				+= OnPaletteThemeChanged;
+			// The shared settings object holds the handler weakly, so it keeps no instance
+			// reachable.
+			PropertyChangedEventManager.AddHandler(
+				ThemeManager.PaletteSettings, OnPaletteThemeChanged, string.Empty);
 		}
 
 

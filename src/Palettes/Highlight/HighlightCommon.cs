@@ -26,6 +26,11 @@ namespace Autodesk.Windows.Palettes.Highlight
         /// </summary>
         private bool IsHostVisible = true;
 
+        /// <summary>
+        /// Kept so that Clear can take them off the host's events again.
+        /// </summary>
+        private EventHandler? HighlightStateChangedHandler, HighlightRefreshedHandler;
+
         public HighlightCommon()
         {
             if (InitHighlightType())
@@ -47,12 +52,14 @@ namespace Autodesk.Windows.Palettes.Highlight
                             ShowHighlights();
                         }
                     };
-                    Highlighter.HighlightStateChanged += new EventHandler(onHilightStateChanged);
+                    HighlightStateChangedHandler = new EventHandler(onHilightStateChanged);
+                    Highlighter.HighlightStateChanged += HighlightStateChangedHandler;
                     Action<object?, EventArgs> onHighlightRefresh = (sender, args) =>
                     {
                         OnHighlightRefresh?.Invoke(sender, args);
                     };
-                    Highlighter.HighlightRefreshed += new EventHandler(onHighlightRefresh);
+                    HighlightRefreshedHandler = new EventHandler(onHighlightRefresh);
+                    Highlighter.HighlightRefreshed += HighlightRefreshedHandler;
                 }
                 catch (Exception) { }
             }
@@ -150,6 +157,13 @@ namespace Autodesk.Windows.Palettes.Highlight
                 }
                 OverlayWindows.Clear();
             }
+            // The host's static events would otherwise keep this helper and its dialog alive.
+            try
+            {
+                Highlighter.HighlightStateChanged -= HighlightStateChangedHandler;
+                Highlighter.HighlightRefreshed -= HighlightRefreshedHandler;
+            }
+            catch (Exception) { }
         }
 
         /// <summary>

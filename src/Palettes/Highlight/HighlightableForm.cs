@@ -23,16 +23,19 @@ namespace Autodesk.Windows.Palettes.Highlight
                     HighlightHelper.OverlayWindows = [];
                 foreach (var key in highlightItems.Keys)
                 {
+                    // A dialog shown again, so loaded again, replaces the markers of its last showing.
+                    if (HighlightHelper.OverlayWindows.TryGetValue(key, out var shown))
+                        shown.Window.Close();
                     var olWnd = new LayeredWindow();
                     // As an owned form, the marker stays above the dialog and closes with it.
                     AddOwnedForm(olWnd);
-                    HighlightHelper.OverlayWindows.Add(key,
+                    HighlightHelper.OverlayWindows[key] =
                         new HighlightCommon.OverlayHighlightData
                         {
                             Window = olWnd,
                             HighlightMode = highlightItems[key],
                             TargetControls = Controls.Find(key, true)
-                        });
+                        };
                 }
             }
         }
@@ -65,6 +68,14 @@ namespace Autodesk.Windows.Palettes.Highlight
             base.OnClosed(e);
             // Markers are hidden here rather than closed.
             HighlightHelper.HideHighlights();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // A disposed dialog closes its markers and leaves the host's events.
+            if (disposing)
+                HighlightHelper.Clear();
+            base.Dispose(disposing);
         }
 
         protected override void OnPaint(WindowsForms.PaintEventArgs e)
