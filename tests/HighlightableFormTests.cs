@@ -49,8 +49,10 @@ namespace WindowsPalettes.Tests
 
         private Form Marker(string name) => _dialog.Helper.OverlayWindows[name].Window;
 
-        private string[] VisibleMarkers() =>
-            _dialog.Helper.OverlayWindows.Where(pair => pair.Value.Window.Visible).Select(pair => pair.Key).OrderBy(key => key).ToArray();
+        private string[] VisibleMarkers() => VisibleMarkers(_dialog);
+
+        private static string[] VisibleMarkers(HighlightDialog dialog) =>
+            dialog.Helper.OverlayWindows.Where(pair => pair.Value.Window.Visible).Select(pair => pair.Key).OrderBy(key => key).ToArray();
 
         [Fact]
         public void ShownDialogMarksRegisteredControlsBesideTheirCorner()
@@ -91,7 +93,7 @@ namespace WindowsPalettes.Tests
             {
                 timer.Stop();
                 Highlighter.SetHighlightState(1);
-                shownMarkers = dialog.Helper.OverlayWindows.Where(pair => pair.Value.Window.Visible).Select(pair => pair.Key).OrderBy(key => key).ToArray();
+                shownMarkers = VisibleMarkers(dialog);
                 dialog.Close();
             };
             timer.Start();
