@@ -48,19 +48,19 @@ namespace Autodesk.Windows.Palettes
                     // third of its width. With the frame at 100 and width 300 this means 0 < Left
                     // < 100.
                     return palette.DocksLeft && palette.Left < mainWndBounds.Left &&
-                        (palette.Left > mainWndBounds.Left - ((System.Windows.FrameworkElement)palette).Width / 3);
+                        (palette.Left > mainWndBounds.Left - palette.Width / 3);
                 case DockStyle.Right:
                     // Right dock needs the group to overhang the frame's right edge while its left
                     // edge stays at least a third of its width inside. With Right 1000 and width
                     // 300, 700 < Left < 900.
-                    return palette.DocksRight && (palette.Left + ((System.Windows.FrameworkElement)palette).Width > (mainWndBounds.Left + (mainWndBounds.Right - mainWndBounds.Left)) &&
-                        palette.Left < (mainWndBounds.Left + (mainWndBounds.Right - mainWndBounds.Left) - ((System.Windows.FrameworkElement)palette).Width / 3));
+                    return palette.DocksRight && (palette.Left + palette.Width > mainWndBounds.Right &&
+                        palette.Left < (mainWndBounds.Right - palette.Width / 3));
                 case DockStyle.Top:
                     // Top and bottom only test that an edge passes the frame; there is no
                     // width-based band.
                     return palette.DocksTop && palette.Top < mainWndBounds.Top;
                 case DockStyle.Bottom:
-                    return palette.DocksBottom && (palette.Top + ((System.Windows.FrameworkElement)palette).Height > (mainWndBounds.Top + (mainWndBounds.Bottom - mainWndBounds.Top)));
+                    return palette.DocksBottom && (palette.Top + palette.Height > mainWndBounds.Bottom);
                 default:
                     return false;
 
@@ -77,11 +77,11 @@ namespace Autodesk.Windows.Palettes
                     // frame's full height.
                     palette.Left = mainWndBounds.Left;
                     palette.Top = mainWndBounds.Top;
-                    ((System.Windows.FrameworkElement)palette).Height = mainWndBounds.Bottom - mainWndBounds.Top;
+                    palette.Height = mainWndBounds.Bottom - mainWndBounds.Top;
                     // Width is capped at 300; narrower groups keep their width.
-                    if (((System.Windows.FrameworkElement)palette).Width > 300)
+                    if (palette.Width > 300)
                     {
-                        ((System.Windows.FrameworkElement)palette).Width = 300;
+                        palette.Width = 300;
                     }
                
                    

@@ -13,7 +13,7 @@ public partial class PaletteTheme : ThemeBase
 	/// renamed on one side only, the getter and setter read and write different entries, and
 	/// nothing reports the mismatch.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlMouseOverButtonPanelBackgroundColor1
 	{
 		get
@@ -34,7 +34,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The trailing 1 and 2 name two independent keys. Setting Color1 leaves Color2 untouched, so a
 	/// theme that changes one normally needs to set the other as well.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlMouseOverButtonPanelBackgroundColor2
 	{
 		get
@@ -51,7 +51,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The pressed, checked and mouse-over button states each have their own border and background
 	/// keys. The states do not fall back to one another within this class.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlPressedButtonBorderColor
 	{
 		get
@@ -64,7 +64,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlPressedButtonPanelBackgroundColor1
 	{
 		get
@@ -77,7 +77,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlPressedButtonPanelBackgroundColor2
 	{
 		get
@@ -94,7 +94,7 @@ public partial class PaletteTheme : ThemeBase
 	/// Checked state keys are separate from the pressed state keys above. Giving both the same
 	/// colour is a theme decision and is not enforced here.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlCheckedButtonBorderColor
 	{
 		get
@@ -107,7 +107,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlCheckedButtonPanelBackgroundColor1
 	{
 		get
@@ -120,7 +120,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlCheckedButtonPanelBackgroundColor2
 	{
 		get
@@ -137,7 +137,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The disabled arrow colour and the disabled foreground colour are separate keys. The arrow
 	/// does not inherit the foreground value.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlDisabledArrowColor
 	{
 		get
@@ -150,7 +150,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlDisabledForegroundColor
 	{
 		get
@@ -167,7 +167,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The list box item keys come in three groups: normal, Pressed and Select. Each group has its
 	/// own border key and its own two background keys.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlListBoxItemBorderColor
 	{
 		get
@@ -180,7 +180,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlListBoxItemBackgroundColor1
 	{
 		get
@@ -193,7 +193,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlListBoxItemBackgroundColor2
 	{
 		get
@@ -206,7 +206,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlPressedListBoxItemBorderColor
 	{
 		get
@@ -219,7 +219,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlPressedListBoxItemBackgroundColor1
 	{
 		get
@@ -232,7 +232,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlPressedListBoxItemBackgroundColor2
 	{
 		get
@@ -245,7 +245,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlSelectListBoxItemBorderColor
 	{
 		get
@@ -258,7 +258,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlSelectListBoxItemBackgroundColor1
 	{
 		get
@@ -271,7 +271,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ColorControlSelectListBoxItemBackgroundColor2
 	{
 		get
@@ -288,7 +288,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The command line keys start here. They are stored as Color, not Brush, so callers that need
 	/// a brush have to build one from the value.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineSuggestionListExpandedBackgroundColor
 	{
 		get
@@ -301,7 +301,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineCommandOptionsTextHighlightedColor
 	{
 		get
@@ -314,7 +314,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHistoryBackgroundColor
 	{
 		get
@@ -332,7 +332,7 @@ public partial class PaletteTheme : ThemeBase
 	/// has its own background and text entry, and the normal and selected rows also have border
 	/// entries.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintBackgroundColor
 	{
 		get
@@ -345,7 +345,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintBorderColor
 	{
 		get
@@ -358,7 +358,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintTextColor
 	{
 		get
@@ -371,7 +371,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintSelectBackgroundColor
 	{
 		get
@@ -384,7 +384,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintSelectBorderColor
 	{
 		get
@@ -397,7 +397,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintSelectTextColor
 	{
 		get
@@ -410,7 +410,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintHeaderBackgroundColor
 	{
 		get
@@ -423,7 +423,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintHeaderTextColor
 	{
 		get
@@ -440,7 +440,7 @@ public partial class PaletteTheme : ThemeBase
 	/// This key is only for the command line hint list. The general ScrollBarThumbBrush further
 	/// down is a different key with a different type.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHintScrollBarThumbColor
 	{
 		get
@@ -453,7 +453,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineTitlePathColor
 	{
 		get
@@ -466,7 +466,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineInputAreaBorderColor
 	{
 		get
@@ -479,7 +479,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineDefaultTextForegroundColor
 	{
 		get
@@ -497,7 +497,7 @@ public partial class PaletteTheme : ThemeBase
 	/// These are distinct key strings, so a name must be spelled exactly as written here to reach
 	/// the same entry.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineButtonBorderRolloverColor
 	{
 		get
@@ -510,7 +510,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineButtonBackgroundRolloverColor
 	{
 		get
@@ -523,7 +523,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineButtonBorderPressedColor
 	{
 		get
@@ -536,7 +536,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineButtonBackgroundPressedColor
 	{
 		get
@@ -549,7 +549,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineBackgroundColor1
 	{
 		get
@@ -562,7 +562,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineBackgroundColor2
 	{
 		get
@@ -575,7 +575,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineHistoryBorderColor
 	{
 		get
@@ -588,7 +588,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineBackgroundBorderColor
 	{
 		get
@@ -601,7 +601,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineButtonPathFillColor
 	{
 		get
@@ -619,7 +619,7 @@ public partial class PaletteTheme : ThemeBase
 	/// is read and written on its own, so a partial theme update leaves the remaining numbers at
 	/// their earlier values.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineImageButtonBackgroundRolloverColor1
 	{
 		get
@@ -632,7 +632,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineImageButtonBackgroundRolloverColor2
 	{
 		get
@@ -645,7 +645,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineImageButtonBackgroundRolloverColor3
 	{
 		get
@@ -658,7 +658,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineImageButtonBackgroundRolloverColor4
 	{
 		get
@@ -671,7 +671,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color CommandLineImageButtonBorderRolloverColor
 	{
 		get
@@ -688,7 +688,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The toolbar grip has three keys: a background, a dark dot colour and a light dot colour. All
 	/// three are set independently.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarBackgroundColor
 	{
 		get
@@ -701,7 +701,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarBorderColor
 	{
 		get
@@ -714,7 +714,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarGripBackgroundColor
 	{
 		get
@@ -727,7 +727,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarGripDarkDotColor
 	{
 		get
@@ -740,7 +740,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarGripLightDotColor
 	{
 		get
@@ -753,7 +753,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarRolloverBorderColor
 	{
 		get
@@ -766,7 +766,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Color ToolbarCloseButtonColor
 	{
 		get
@@ -783,7 +783,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The remaining properties hold Brush rather than Color and go through GetBrush and SetBrush.
 	/// A key used here is a separate entry from any Color key, even when the names are similar.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ActiveTextBrush
 	{
 		get
@@ -799,7 +799,7 @@ public partial class PaletteTheme : ThemeBase
 	/// <summary>
 	/// Active and inactive text are separate keys. Changing one does not update the other.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush InactiveTextBrush
 	{
 		get
@@ -812,7 +812,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ContainerBackgroundBrush
 	{
 		get
@@ -825,7 +825,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ContainerBorderBrush
 	{
 		get
@@ -838,7 +838,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ContainerHighlightBrush
 	{
 		get
@@ -851,7 +851,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ActivityIndicatorBrush
 	{
 		get
@@ -868,7 +868,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The tab keys cover background, border, highlight and the active tab. ActiveTabBrush is its
 	/// own entry and is not derived from the other tab keys.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush TabBackgroundBrush
 	{
 		get
@@ -881,7 +881,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush TabBorderBrush
 	{
 		get
@@ -894,7 +894,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush TabHighlightBrush
 	{
 		get
@@ -907,7 +907,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ActiveTabBrush
 	{
 		get
@@ -924,7 +924,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The inactive search brush and the placeholder text brush are separate keys for the search
 	/// box.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush InactiveSearchBrush
 	{
 		get
@@ -937,7 +937,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SearchTextPlaceholderBrush
 	{
 		get
@@ -950,7 +950,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush PaletteTreeOrListBackgroundBrush
 	{
 		get
@@ -967,7 +967,7 @@ public partial class PaletteTheme : ThemeBase
 	/// Menu hover has its own background and border keys, which are separate from
 	/// MenuBackgroundBrush and the inner and outer border keys.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuItemHoverBackgroundBrush
 	{
 		get
@@ -980,7 +980,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuItemHoverBorderBrush
 	{
 		get
@@ -993,7 +993,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuTextBrush
 	{
 		get
@@ -1006,7 +1006,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuBackgroundBrush
 	{
 		get
@@ -1023,7 +1023,7 @@ public partial class PaletteTheme : ThemeBase
 	/// A menu has two border keys, inner and outer, and each must be set for the menu's full border
 	/// to change.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuInnerBorderBrush
 	{
 		get
@@ -1036,7 +1036,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuOuterBorderBrush
 	{
 		get
@@ -1049,7 +1049,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuCheckMarkBrush
 	{
 		get
@@ -1062,7 +1062,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush MenuSeparatorBrush
 	{
 		get
@@ -1075,7 +1075,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ScrollBarThumbBrush
 	{
 		get
@@ -1093,7 +1093,7 @@ public partial class PaletteTheme : ThemeBase
 	/// toggled hover and toggled disabled. Hover and click each add a highlight key that the other
 	/// states do not have.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonBorderBrush
 	{
 		get
@@ -1106,7 +1106,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonBackgroundBrush
 	{
 		get
@@ -1119,7 +1119,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonDisabledBorderBrush
 	{
 		get
@@ -1132,7 +1132,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonDisabledBackgroundBrush
 	{
 		get
@@ -1145,7 +1145,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonHoverBorderBrush
 	{
 		get
@@ -1162,7 +1162,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The highlight key exists only for the hover and click states. The toggled states have no
 	/// highlight entry.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonHoverHighlightBrush
 	{
 		get
@@ -1175,7 +1175,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonHoverBackgroundBrush
 	{
 		get
@@ -1188,7 +1188,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonClickBorderBrush
 	{
 		get
@@ -1201,7 +1201,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonClickHighlightBrush
 	{
 		get
@@ -1214,7 +1214,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonClickBackgroundBrush
 	{
 		get
@@ -1231,7 +1231,7 @@ public partial class PaletteTheme : ThemeBase
 	/// Toggled state keys are separate from the click keys. A toggled button that is also hovered
 	/// reads the ToggledHover keys below, not the plain Hover keys.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonToggledBorderBrush
 	{
 		get
@@ -1244,7 +1244,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonToggledBackgroundBrush
 	{
 		get
@@ -1257,7 +1257,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonToggledHoverBorderBrush
 	{
 		get
@@ -1270,7 +1270,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonToggledHoverBackgroundBrush
 	{
 		get
@@ -1286,7 +1286,7 @@ public partial class PaletteTheme : ThemeBase
 	/// <summary>
 	/// Toggled disabled has its own pair of keys, distinct from the plain disabled pair above.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonToggledDisabledBorderBrush
 	{
 		get
@@ -1299,7 +1299,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush SquareButtonToggledDisabledBackgroundBrush
 	{
 		get
@@ -1316,7 +1316,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The combo box keys cover background, border, arrow, arrow shadow, text and the hover, select
 	/// and disabled variants. Each is a separate Brush entry.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxBackgroundBrush
 	{
 		get
@@ -1329,7 +1329,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxBorderBrush
 	{
 		get
@@ -1346,7 +1346,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The active background is its own key and is not the same entry as the hover or select
 	/// background.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxActiveBackgroundBrush
 	{
 		get
@@ -1359,7 +1359,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxArrowBrush
 	{
 		get
@@ -1376,7 +1376,7 @@ public partial class PaletteTheme : ThemeBase
 	/// The arrow and its shadow are two keys, so changing the arrow colour leaves the shadow as it
 	/// was.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxArrowShadowBrush
 	{
 		get
@@ -1389,7 +1389,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxHoverTextBrush
 	{
 		get
@@ -1402,7 +1402,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxTextBrush
 	{
 		get
@@ -1415,7 +1415,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxSelectTextBrush
 	{
 		get
@@ -1432,7 +1432,7 @@ public partial class PaletteTheme : ThemeBase
 	/// Disabled combo box text uses this Brush key. It is not the
 	/// ColorControlDisabledForegroundColor Color key defined earlier.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxDisabledTextBrush
 	{
 		get
@@ -1445,7 +1445,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxHoverBackgroundBrush
 	{
 		get
@@ -1458,7 +1458,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxHoverBorderBrush
 	{
 		get
@@ -1471,7 +1471,7 @@ public partial class PaletteTheme : ThemeBase
 		}
 	}
 
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxSelectBackgroundBrush
 	{
 		get
@@ -1488,7 +1488,7 @@ public partial class PaletteTheme : ThemeBase
 	/// This key is for the combined hover-and-selected case. It is separate from both the hover
 	/// keys and the select keys.
 	/// </summary>
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public Brush ComboBoxHoverSelectHighlightBrush
 	{
 		get

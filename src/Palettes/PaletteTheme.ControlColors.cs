@@ -12,7 +12,7 @@ namespace Autodesk.Windows.Palettes
         /// the color by that string. Renaming the property without keeping the literal would make
         /// it read and write a different entry.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTabBorderColor
         {
             // The getter takes no fallback and does no caching of its own. Whatever this theme's
@@ -37,7 +37,7 @@ namespace Autodesk.Windows.Palettes
         /// Each color pairs a property name with one store key. Two properties must never share a
         /// key, or setting one would silently change the other.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTabHighlightColor
         {
             get
@@ -50,7 +50,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTabScrollColor
         {
             get
@@ -63,7 +63,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTabScrollHoverColor
         {
             get
@@ -81,7 +81,7 @@ namespace Autodesk.Windows.Palettes
         /// Setting one half of a pair leaves the other unchanged, so a caller that changes a
         /// gradient sets both.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteSearchInactiveTopColor
         {
             get
@@ -94,7 +94,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteSearchInactiveBottomColor
         {
             get
@@ -111,7 +111,7 @@ namespace Autodesk.Windows.Palettes
         /// The active pair mirrors the inactive pair above key for key, differing only by "Active"
         /// in the name.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteSearchActiveTopColor
         {
             get
@@ -124,7 +124,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteSearchActiveBottomColor
         {
             get
@@ -141,7 +141,7 @@ namespace Autodesk.Windows.Palettes
         /// This single outline color is read and written under its own key and has no Top, Bottom
         /// or state variants.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteActivityIndicatorOutlineColor
         {
             get
@@ -154,7 +154,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteColumnHeaderBackgroundColor
         {
             get
@@ -167,7 +167,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteHyperlinkTextColor
         {
             get
@@ -180,7 +180,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTreeOrListBackgroundColor
         {
             get
@@ -198,7 +198,7 @@ namespace Autodesk.Windows.Palettes
         /// "PaletteAnchorBar" prefix. Code that enumerates theme keys by prefix relies on that
         /// spelling staying consistent.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarBackgroundColor
         {
             get
@@ -211,7 +211,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarOuterBorderColor
         {
             get
@@ -228,7 +228,7 @@ namespace Autodesk.Windows.Palettes
         /// The two emboss colors are separate keys for the right and bottom edge and the left and
         /// top edge. Changing one does not derive the other.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarEmbossRightBottomColor
         {
             get
@@ -241,7 +241,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarEmbossLeftTopColor
         {
             get
@@ -254,7 +254,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarInnerHighlightColor
         {
             get
@@ -271,7 +271,7 @@ namespace Autodesk.Windows.Palettes
         /// The gradient stops are numbered 1 and 2 in the key itself. The number is part of the
         /// stored name, not an index into a collection.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarGradientColor1
         {
             get
@@ -284,7 +284,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarGradientColor2
         {
             get
@@ -297,7 +297,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarActiveTitleBackgroundColor
         {
             get
@@ -310,7 +310,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteAnchorBarCaptionTextColor
         {
             get
@@ -328,7 +328,7 @@ namespace Autodesk.Windows.Palettes
         /// key is copied verbatim, so adding the prefix to the property name would also change the
         /// stored entry name.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlHighlightColor
         {
             get
@@ -341,7 +341,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlBorderColor
         {
             get
@@ -354,7 +354,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlActiveOuterBorderColor
         {
             get
@@ -371,7 +371,7 @@ namespace Autodesk.Windows.Palettes
         /// The error and active outer borders are distinct keys. Neither falls back to the other
         /// inside this class.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlErrorOuterBorderColor
         {
             get
@@ -384,7 +384,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlCaretColor
         {
             get
@@ -397,7 +397,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTextActiveColor
         {
             get
@@ -410,7 +410,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTextInactiveColor
         {
             get
@@ -427,7 +427,7 @@ namespace Autodesk.Windows.Palettes
         /// The search text colors split into placeholder, user-typed text and autocomplete text,
         /// each under its own key.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTextSearchPlaceholderColor
         {
             get
@@ -445,7 +445,7 @@ namespace Autodesk.Windows.Palettes
         /// has to keep that exact casing to match existing entries if the store compares keys
         /// case-sensitively.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTextSearchUserstringColor
         {
             get
@@ -458,7 +458,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PaletteTextSearchAutocompleteColor
         {
             get
@@ -475,7 +475,7 @@ namespace Autodesk.Windows.Palettes
         /// The control text states (plain, inactive, disabled, active) are four independent keys.
         /// None is computed from another here.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlTextColor
         {
             get
@@ -488,7 +488,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlInactiveTextColor
         {
             get
@@ -501,7 +501,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlDisabledTextColor
         {
             get
@@ -514,7 +514,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ControlActiveTextColor
         {
             get
@@ -531,7 +531,7 @@ namespace Autodesk.Windows.Palettes
         /// The property inspector keys use the "PropertyInspector" prefix. Category and subcategory
         /// backgrounds are kept as separate entries.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PropertyInspectorCategoryBackgroundColor
         {
             get
@@ -544,7 +544,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PropertyInspectorSubCategoryBackgroundColor
         {
             get
@@ -557,7 +557,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PropertyInspectorItemBorderColor
         {
             get
@@ -570,7 +570,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PropertyInspectorTextLabelColor
         {
             get
@@ -587,7 +587,7 @@ namespace Autodesk.Windows.Palettes
         /// Menu item hover backgrounds again use a Top and Bottom pair. The hover border is a third
         /// key of its own.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuItemHoverBackgroundTopColor
         {
             get
@@ -600,7 +600,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuItemHoverBackgroundBottomColor
         {
             get
@@ -613,7 +613,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuItemHoverBorderColor
         {
             get
@@ -626,7 +626,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuTextColor
         {
             get
@@ -639,7 +639,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuBackgroundColor
         {
             get
@@ -652,7 +652,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuInnerBorderColor
         {
             get
@@ -665,7 +665,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuOuterBorderColor
         {
             get
@@ -678,7 +678,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuCheckMarkColor
         {
             get
@@ -691,7 +691,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color MenuSeparatorColor
         {
             get
@@ -709,7 +709,7 @@ namespace Autodesk.Windows.Palettes
         /// Toggled has its own hover and disabled variants further down, so a toggled button does
         /// not take its colors from the untoggled hover or disabled keys in this class.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonBorderColor
         {
             get
@@ -722,7 +722,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonBackgroundColor
         {
             get
@@ -735,7 +735,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonDisabledBorderColor
         {
             get
@@ -748,7 +748,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonDisabledBackgroundColor
         {
             get
@@ -761,7 +761,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonHoverBorderColor
         {
             get
@@ -774,7 +774,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonHoverHighlightColor
         {
             get
@@ -791,7 +791,7 @@ namespace Autodesk.Windows.Palettes
         /// The hover background is a Top and Bottom pair, while the plain background above is a
         /// single key. The number of keys differs between states.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonHoverBackgroundTopColor
         {
             get
@@ -804,7 +804,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonHoverBackgroundBottomColor
         {
             get
@@ -817,7 +817,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonClickBorderColor
         {
             get
@@ -830,7 +830,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonClickHighlightColor
         {
             get
@@ -843,7 +843,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonClickBackgroundTopColor
         {
             get
@@ -856,7 +856,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonClickBackgroundBottomColor
         {
             get
@@ -873,7 +873,7 @@ namespace Autodesk.Windows.Palettes
         /// Toggled keys start after the click keys. Each toggled state has only a border and a
         /// background, with no highlight and no Top and Bottom pair.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonToggledBorderColor
         {
             get
@@ -886,7 +886,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonToggledBackgroundColor
         {
             get
@@ -899,7 +899,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonToggledHoverBorderColor
         {
             get
@@ -912,7 +912,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonToggledHoverBackgroundColor
         {
             get
@@ -925,7 +925,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonToggledDisabledBorderColor
         {
             get
@@ -938,7 +938,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color SquareButtonToggledDisabledBackgroundColor
         {
             get
@@ -955,7 +955,7 @@ namespace Autodesk.Windows.Palettes
         /// The combo box colors include plain, active, hover and select backgrounds, each as a Top
         /// and Bottom pair. Border, arrow, text and separator colors are single keys.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxBackgroundTopColor
         {
             get
@@ -968,7 +968,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxBackgroundBottomColor
         {
             get
@@ -981,7 +981,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxBorderColor
         {
             get
@@ -994,7 +994,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxActiveBackgroundTopColor
         {
             get
@@ -1007,7 +1007,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxActiveBackgroundBottomColor
         {
             get
@@ -1020,7 +1020,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxArrowColor
         {
             get
@@ -1037,7 +1037,7 @@ namespace Autodesk.Windows.Palettes
         /// The arrow shadow is stored apart from the arrow color, so changing the arrow does not
         /// move its shadow.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxArrowShadowColor
         {
             get
@@ -1050,7 +1050,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxHoverTextColor
         {
             get
@@ -1063,7 +1063,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxTextColor
         {
             get
@@ -1076,7 +1076,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxSelectTextColor
         {
             get
@@ -1089,7 +1089,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxDisabledTextColor
         {
             get
@@ -1102,7 +1102,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxHoverBackgroundTopColor
         {
             get
@@ -1115,7 +1115,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxHoverBackgroundBottomColor
         {
             get
@@ -1128,7 +1128,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxHoverBorderColor
         {
             get
@@ -1141,7 +1141,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxSelectBackgroundTopColor
         {
             get
@@ -1154,7 +1154,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxSelectBackgroundBottomColor
         {
             get
@@ -1171,7 +1171,7 @@ namespace Autodesk.Windows.Palettes
         /// This highlight is keyed for the combined hover-and-select state, separate from the hover
         /// border and the select backgrounds.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxHoverSelectHighlightColor
         {
             get
@@ -1184,7 +1184,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color ComboBoxSeparatorColor
         {
             get
@@ -1201,7 +1201,7 @@ namespace Autodesk.Windows.Palettes
         /// The check box colors cover normal, hover and pressed, each as a background and border
         /// pair, plus the check mark color.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxBackgroundColor
         {
             get
@@ -1214,7 +1214,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxBorderColor
         {
             get
@@ -1227,7 +1227,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxHoverBackgroundColor
         {
             get
@@ -1240,7 +1240,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxHoverBorderColor
         {
             get
@@ -1253,7 +1253,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxPressedBackgroundColor
         {
             get
@@ -1266,7 +1266,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxPressedBorderColor
         {
             get
@@ -1279,7 +1279,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color CheckBoxCheckColor
         {
             get
@@ -1296,7 +1296,7 @@ namespace Autodesk.Windows.Palettes
         /// The push button active text color sits before the background keys but belongs to the
         /// same active state as the active background pair below.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonActiveTextColor
         {
             get
@@ -1309,7 +1309,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonBackgroundTopColor
         {
             get
@@ -1322,7 +1322,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonBackgroundBottomColor
         {
             get
@@ -1335,7 +1335,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonBorderColor
         {
             get
@@ -1348,7 +1348,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonActiveBackgroundTopColor
         {
             get
@@ -1361,7 +1361,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonActiveBackgroundBottomColor
         {
             get
@@ -1378,7 +1378,7 @@ namespace Autodesk.Windows.Palettes
         /// The active shadow is a key only the active state has; hover and plain states here have
         /// no shadow entry.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonActiveShadowColor
         {
             get
@@ -1391,7 +1391,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonHoverBorderColor
         {
             get
@@ -1404,7 +1404,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonHoverBackgroundTopColor
         {
             get
@@ -1417,7 +1417,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color PushButtonHoverBackgroundBottomColor
         {
             get
@@ -1434,7 +1434,7 @@ namespace Autodesk.Windows.Palettes
         /// The group grip and its shadow are two keys. A grip color change leaves the shadow as it
         /// was.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color GroupGripColor
         {
             get
@@ -1447,7 +1447,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color GroupGripShadowColor
         {
             get
@@ -1464,7 +1464,7 @@ namespace Autodesk.Windows.Palettes
         /// The text input colors cover the resting background, border and inner shadow, then the
         /// active background pair, highlight and text.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputBackgroundColor
         {
             get
@@ -1477,7 +1477,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputBorderColor
         {
             get
@@ -1490,7 +1490,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputInnerShadowColor
         {
             get
@@ -1503,7 +1503,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputActiveBackgroundTopColor
         {
             get
@@ -1516,7 +1516,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputActiveBackgroundBottomColor
         {
             get
@@ -1529,7 +1529,7 @@ namespace Autodesk.Windows.Palettes
             }
         }
 
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputActiveHighlightColor
         {
             get
@@ -1546,7 +1546,7 @@ namespace Autodesk.Windows.Palettes
         /// This is the last key in the class. A new color is added by copying the same getter and
         /// setter shape, with the property name repeated as the key literal in both.
         /// </summary>
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public System.Windows.Media.Color TextInputActiveTextColor
         {
             get

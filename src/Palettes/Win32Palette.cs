@@ -38,13 +38,13 @@ namespace Autodesk.Windows.Palettes {
 					return _win32host.HWND;
 				}
 				else {
-					return (nint)0;
+					return 0;
 				}
 			}
 			set {
 				// Setting zero, or setting again once a host exists, is silently ignored; the
 				// first non-zero handle is kept for the palette's lifetime.
-				if (_win32host == null && value != (nint)0) {
+				if (_win32host == null && value != 0) {
 					_win32host = new Win32PaletteHost(this);
 					_win32host.HWND = value;
 					// The handle is stored before the host joins the tree, since building the host
@@ -62,7 +62,7 @@ namespace Autodesk.Windows.Palettes {
         private nint Win32MsgFilter(nint hwnd, int msg, nint wParam, nint lParam, ref bool handled)
         {
 			handled = false;
-            return (nint)0;
+            return 0;
         }
 
         public Win32Palette()

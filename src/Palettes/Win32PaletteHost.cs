@@ -12,7 +12,7 @@ namespace Autodesk.Windows.Palettes {
 	/// into a Autodesk.Windows.Palette. See Win32Palette.SourceHWND.
 	/// </summary>
 	internal class Win32PaletteHost : HwndHost {
-		private nint _hWnd = (nint)0;
+		private nint _hWnd = 0;
         private Win32Palette _palette;
         public Win32PaletteHost(Win32Palette palette)
         {

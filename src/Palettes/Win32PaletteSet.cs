@@ -17,7 +17,7 @@ namespace Autodesk.Windows.Palettes {
         /// <summary>
         /// Zero means no native window has been assigned to the set.
         /// </summary>
-        private nint _hWnd = (nint)0;
+        private nint _hWnd = 0;
 
 		/// <summary>
 		/// Gets or sets the window handle.
