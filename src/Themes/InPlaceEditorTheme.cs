@@ -244,18 +244,18 @@ public class InPlaceEditorTheme : ThemeBase
     /// </summary>
     private static DependencyProperty RegisterColorDependencyProperty(String name, ColorDictionary generatedColors)
     {
-        DependencyProperty depenedencyProperty = null;
+        DependencyProperty dependencyProperty = null;
         // If name key is not found for the color, just return
         try
         {
-            depenedencyProperty = RegisterColorDependencyProperty(name, generatedColors[name]);
+            dependencyProperty = RegisterColorDependencyProperty(name, generatedColors[name]);
         }
         catch (KeyNotFoundException)
         {
-            return depenedencyProperty;
+            return dependencyProperty;
         }
 
-        return depenedencyProperty;
+        return dependencyProperty;
     }
 
     /// <summary>

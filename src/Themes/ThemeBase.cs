@@ -60,18 +60,18 @@ public class ThemeBase : Freezable
     {
         // A name missing from the dictionary returns null instead of registering. The caller's
         // field then stays null.
-        DependencyProperty depenedencyProperty = null;
+        DependencyProperty dependencyProperty = null;
         // If name key is not found for the color, just return
         try
         {
-            depenedencyProperty = RegisterColorDependencyProperty(name, generatedColors[name], type);
+            dependencyProperty = RegisterColorDependencyProperty(name, generatedColors[name], type);
         }
         catch (KeyNotFoundException)
         {
-            return depenedencyProperty;
+            return dependencyProperty;
         }
 
-        return depenedencyProperty;
+        return dependencyProperty;
     }
     /// <summary>
     /// Registers dependency property for brush value.
@@ -176,8 +176,6 @@ public class ThemeBase : Freezable
     /// <returns>Returns the Colors dictionary containing generated colors</returns>
     protected static ColorDictionary GenerateColors(HSBColor overallColor, HSBColor overallTextColor, HSBColorsDictionary hsbColors)
     {
-        _ = new ThemeColorGenerator(overallColor);
-
         // All derivation happens on HSB values. Conversion to Color happens only afterwards, so
         // later entries build on unconverted HSB results.
         HSBColorDictionary hsbGeneratedColors = GenerateHSBColors(overallColor, overallTextColor, hsbColors);

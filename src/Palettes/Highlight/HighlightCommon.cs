@@ -37,7 +37,7 @@ namespace Autodesk.Windows.Palettes.Highlight
             {
                 try
                 {
-                    Action<object?, EventArgs> onHilightStateChanged = (sender, args) =>
+                    HighlightStateChangedHandler = (sender, args) =>
                     {
                         // The sender carries the state as a boxed int: 0 means off, anything else
                         // means on. Positions are updated before showing so markers never appear
@@ -52,13 +52,11 @@ namespace Autodesk.Windows.Palettes.Highlight
                             ShowHighlights();
                         }
                     };
-                    HighlightStateChangedHandler = new EventHandler(onHilightStateChanged);
                     Highlighter.HighlightStateChanged += HighlightStateChangedHandler;
-                    Action<object?, EventArgs> onHighlightRefresh = (sender, args) =>
+                    HighlightRefreshedHandler = (sender, args) =>
                     {
                         OnHighlightRefresh?.Invoke(sender, args);
                     };
-                    HighlightRefreshedHandler = new EventHandler(onHighlightRefresh);
                     Highlighter.HighlightRefreshed += HighlightRefreshedHandler;
                 }
                 catch (Exception) { }
