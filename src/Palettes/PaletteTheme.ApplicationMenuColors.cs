@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace Autodesk.Windows.Palettes {
     public partial class PaletteTheme : ThemeBase {
         /// <summary>
-        /// The first setting in this part of the partial class. Every property here follows one
+        /// The close button border colour while clicked. Every property here follows one
         /// pattern: the getter and the setter pass the same key, taken from nameof of the property
         /// itself. Renaming a property therefore changes the key it reads and writes in the shared
         /// theme store.

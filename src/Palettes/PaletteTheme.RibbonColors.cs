@@ -311,8 +311,8 @@ namespace Autodesk.Windows.Palettes
 			}
 		}
 		/// <summary>
-		/// "RollOver" is capitalised here as in the key at line 157. The literal and the property
-		/// name must agree letter for letter.
+		/// "RollOver" is capitalised here as in RibbonButtonBorderRollOverColor. The literal and
+		/// the property name must agree letter for letter.
 		/// </summary>
 		[DefaultValue(null)]
 		public Color RibbonTabsListItemContainerBorderRollOverColor
@@ -363,7 +363,7 @@ namespace Autodesk.Windows.Palettes
 			}
 		}
 		/// <summary>
-		/// The inactive slider thumb has a numbered pair, while the active thumb at line 325 has a
+		/// The inactive slider thumb has a numbered pair, while the active thumb has a
 		/// single key. Code that reads both states has to handle the two shapes.
 		/// </summary>
 		[DefaultValue(null)]

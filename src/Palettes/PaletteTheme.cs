@@ -35,7 +35,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// The active frame gradient has separate Top and Bottom fields. The inactive frame gradient
-    /// has only the single field at 36, plus one inactive border at 38.
+    /// has only the single field, plus one inactive border.
     /// </summary>
     public static readonly DependencyProperty ApplicationFrameActiveGradientTopColorProperty;
 
@@ -95,7 +95,7 @@ public partial class PaletteTheme : ThemeBase
     /// <summary>
     /// The control-button group has nine fields. Rollover and Click each have a gradient Top, a
     /// gradient Bottom, a Border and a Symbol, and one resting Symbol field follows: 2 × 4 + 1 = 9.
-    /// The close-button group at 88 repeats these nine suffixes in the same order. Adding a state
+    /// The close-button group repeats these nine suffixes in the same order. Adding a state
     /// to one group without the other breaks that correspondence.
     /// </summary>
     public static readonly DependencyProperty ApplicationFrameControlButtonsRolloverGradientFillTopColorProperty;
@@ -117,7 +117,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty ApplicationFrameControlButtonsSymbolColorProperty;
 
     /// <summary>
-    /// These are the same nine suffixes as the control-button group at 70, in the same order, with
+    /// These are the same nine suffixes as the control-button group, in the same order, with
     /// "Close" after "Control" in each name.
     /// </summary>
     public static readonly DependencyProperty ApplicationFrameControlCloseButtonsRolloverGradientFillTopColorProperty;
@@ -183,7 +183,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// The search fields separate an empty background from a match background and a plain
-    /// background. The selected search item has its own Border and Background pair at 156 and 158.
+    /// background. The selected search item has its own Border and Background pair.
     /// </summary>
     public static readonly DependencyProperty ApplicationMenuSearchBorderColorProperty;
 
@@ -309,7 +309,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty ApplicationMenuDocumentItemBackgroundSelectedColorProperty;
 
     /// <summary>
-    /// The second level and the NLevel group at 256 each have their own Background and Border
+    /// The second level and the NLevel group each have their own Background and Border
     /// fields. Neither shares fields with the first level.
     /// </summary>
     public static readonly DependencyProperty ApplicationMenuSecondLevelTitleForegroundColorProperty;
@@ -351,7 +351,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty ApplicationMenuMainButtonBorderFocusedColorProperty;
 
     /// <summary>
-    /// The container and tab colours here carry a Palette prefix. The brush fields at 1440–1454
+    /// The container and tab colours here carry a Palette prefix. The brush fields
     /// drop that prefix, so the names do not line up one to one.
     /// </summary>
     public static readonly DependencyProperty PaletteContainerBackgroundColorProperty;
@@ -380,7 +380,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// The search box has Inactive and Active states, each split into Top and Bottom fields: 2 × 2
-    /// = 4 fields. The brush list has InactiveSearchBrush at 1456 and no brush named for the active
+    /// = 4 fields. The brush list has InactiveSearchBrush and no brush named for the active
     /// search.
     /// </summary>
     public static readonly DependencyProperty PaletteSearchInactiveTopColorProperty;
@@ -422,7 +422,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty PaletteAnchorBarCaptionTextColorProperty;
 
     /// <summary>
-    /// The Control colour group has 9 fields, and the Control brush group at 1638 has 7. No brush
+    /// The Control colour group has 9 fields, and the Control brush group has 7. No brush
     /// shares a stem with ControlHighlightColor or ControlActiveTextColor.
     /// </summary>
     public static readonly DependencyProperty ControlHighlightColorProperty;
@@ -445,7 +445,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// None of these Palette text colours has a brush with the same stem. ActiveTextBrush,
-    /// InactiveTextBrush and SearchTextPlaceholderBrush at 1436–1458 use different names.
+    /// InactiveTextBrush and SearchTextPlaceholderBrush use different names.
     /// </summary>
     public static readonly DependencyProperty PaletteTextActiveColorProperty;
 
@@ -471,7 +471,7 @@ public partial class PaletteTheme : ThemeBase
     /// <summary>
     /// From here on, most colour groups have a brush group with the same prefix further down. Where
     /// a colour group splits a background into Top and Bottom fields, the brush group has a single
-    /// ...BackgroundBrush field. For example, Menu has 9 colour fields and 8 brushes at 1462,
+    /// ...BackgroundBrush field. For example, Menu has 9 colour fields and 8 brushes,
     /// because the two hover-background colours face one MenuItemHoverBackgroundBrush.
     /// </summary>
     public static readonly DependencyProperty MenuItemHoverBackgroundTopColorProperty;
@@ -493,7 +493,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty MenuSeparatorColorProperty;
 
     /// <summary>
-    /// The square button has 18 colour fields and 16 brush fields at 1478. The Hover and Click
+    /// The square button has 18 colour fields and 16 brush fields. The Hover and Click
     /// backgrounds are each split into Top and Bottom here, and each becomes one brush: 18 − 2 =
     /// 16. The Toggled states have no Top and Bottom split.
     /// </summary>
@@ -534,7 +534,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty SquareButtonToggledDisabledBackgroundColorProperty;
 
     /// <summary>
-    /// The combo box has 18 colour fields and 14 brush fields at 1510. Background,
+    /// The combo box has 18 colour fields and 14 brush fields. Background,
     /// ActiveBackground, HoverBackground and SelectBackground are each split into Top and Bottom
     /// here, and each becomes one brush: 18 − 4 = 14.
     /// </summary>
@@ -575,7 +575,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty ComboBoxSeparatorColorProperty;
 
     /// <summary>
-    /// The check box has 7 colour fields and 7 brush fields at 1538, with the same stems in the
+    /// The check box has 7 colour fields and 7 brush fields, with the same stems in the
     /// same order.
     /// </summary>
     public static readonly DependencyProperty CheckBoxBackgroundColorProperty;
@@ -593,7 +593,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty CheckBoxCheckColorProperty;
 
     /// <summary>
-    /// The push button has 10 colour fields and 6 brushes at 1552. Three Top and Bottom pairs
+    /// The push button has 10 colour fields and 6 brushes. Three Top and Bottom pairs
     /// become one brush each, leaving 7 stems. PushButtonActiveShadowColor has no brush, leaving 6.
     /// </summary>
     public static readonly DependencyProperty PushButtonActiveTextColorProperty;
@@ -624,7 +624,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty GroupGripShadowColorProperty;
 
     /// <summary>
-    /// The category group has 7 colour fields and 7 brush fields at 1688, with the same stems in
+    /// The category group has 7 colour fields and 7 brush fields, with the same stems in
     /// the same order.
     /// </summary>
     public static readonly DependencyProperty CategoryBorderColorProperty;
@@ -642,7 +642,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty CategoryExpanderShadowColorProperty;
 
     /// <summary>
-    /// The text input has 11 colour fields and 8 brushes at 1564. One Top and Bottom pair becomes
+    /// The text input has 11 colour fields and 8 brushes. One Top and Bottom pair becomes
     /// one brush, and InnerShadow and ActiveText have no brush: 11 − 1 − 2 = 8.
     /// </summary>
     public static readonly DependencyProperty TextInputBackgroundColorProperty;
@@ -668,7 +668,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty TextInputActiveBorderColorProperty;
 
     /// <summary>
-    /// The spin control has 9 colour fields and 5 brushes at 1580. Three Top and Bottom pairs
+    /// The spin control has 9 colour fields and 5 brushes. Three Top and Bottom pairs
     /// become one brush each, and Highlight has no brush: 9 − 3 − 1 = 5.
     /// </summary>
     public static readonly DependencyProperty SpinControlHighlightColorProperty;
@@ -690,7 +690,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty SpinControlBackgroundBottomColorProperty;
 
     /// <summary>
-    /// The tree control has 11 colour fields and 11 brush fields at 1702. The stems match one to
+    /// The tree control has 11 colour fields and 11 brush fields. The stems match one to
     /// one, including the three Select text variants.
     /// </summary>
     public static readonly DependencyProperty TreeControlBorderColorProperty;
@@ -716,7 +716,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty TreeControlSelectDisabledTextColorProperty;
 
     /// <summary>
-    /// The list box has 31 colour fields and 24 brushes at 1590. Hover, Click, Select,
+    /// The list box has 31 colour fields and 24 brushes. Hover, Click, Select,
     /// SelectInactive, SelectHover, ColumnHeader and ColumnHeaderSortCell backgrounds are each
     /// split into Top and Bottom, giving seven pairs: 31 − 7 = 24.
     /// </summary>
@@ -784,7 +784,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// The tab control has three colour fields and no brush fields with the TabControl prefix. The
-    /// brushes at 1448–1454 are named Tab... and ActiveTab... instead.
+    /// brushes are named Tab... and ActiveTab... instead.
     /// </summary>
     public static readonly DependencyProperty TabControlBorderColorProperty;
 
@@ -793,7 +793,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty TabControlInactiveBackgroundColorProperty;
 
     /// <summary>
-    /// The status bar has 7 colour fields and 7 brush fields at 1654, with the same stems in the
+    /// The status bar has 7 colour fields and 7 brush fields, with the same stems in the
     /// same order.
     /// </summary>
     public static readonly DependencyProperty StatusBarTooltipBackgroundColorProperty;
@@ -811,7 +811,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty StatusBarSeparatorColorProperty;
 
     /// <summary>
-    /// The file tabs have 20 colour fields, and only 9 brushes at 1668. Three of those brushes
+    /// The file tabs have 20 colour fields, and only 9 brushes. Three of those brushes
     /// contain "Inverse" and have no colour field with the same stem.
     /// </summary>
     public static readonly DependencyProperty FileTabsBorderColorProperty;
@@ -879,7 +879,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// C# identifiers are case-sensitive. These two track fields spell "Scrollbar" with a
-    /// lower-case b, while the thumb fields at 700–710 spell "ScrollBar". A reference has to match
+    /// lower-case b, while the thumb fields spell "ScrollBar". A reference has to match
     /// each field exactly.
     /// </summary>
     public static readonly DependencyProperty RibbonScrollbarTrackBackgroundColorProperty;
@@ -989,7 +989,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonSliderTrackDecreaseBackgroundColorProperty;
 
     /// <summary>
-    /// The Ribbon combo box has 13 fields. QATComboBox at 1190 declares the same 13 suffixes in the
+    /// The Ribbon combo box has 13 fields. QATComboBox declares the same 13 suffixes in the
     /// same order.
     /// </summary>
     public static readonly DependencyProperty RibbonComboBoxDropDownBackgroundColorProperty;
@@ -1022,7 +1022,7 @@ public partial class PaletteTheme : ThemeBase
     /// The Ribbon toggle button has eight states: Pressed, RollOver, Checked, CheckedPressed,
     /// CheckedRollOver, Indeterminate, IndeterminatePressed and IndeterminateRollOver. Each has a
     /// Background and a Border, and the Indeterminate state adds an Inner and a Middle border: 8 ×
-    /// 2 + 2 = 18 fields. QATToggleButton at 1216 declares the same 18 suffixes in the same order.
+    /// 2 + 2 = 18 fields. QATToggleButton declares the same 18 suffixes in the same order.
     /// </summary>
     public static readonly DependencyProperty RibbonToggleButtonPressedBackgroundColorProperty;
 
@@ -1061,7 +1061,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonToggleButtonIndeterminateMiddleBorderColorProperty;
 
     /// <summary>
-    /// The Ribbon list box has 5 fields. QATListBox at 1252 declares the same 5 suffixes in the
+    /// The Ribbon list box has 5 fields. QATListBox declares the same 5 suffixes in the
     /// same order.
     /// </summary>
     public static readonly DependencyProperty RibbonListBoxRollOverBackgroundColorProperty;
@@ -1075,7 +1075,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonListBoxSeparatorColorProperty;
 
     /// <summary>
-    /// The Ribbon check box has 8 fields. QATCheckBox at 1262 declares the same 8 suffixes in the
+    /// The Ribbon check box has 8 fields. QATCheckBox declares the same 8 suffixes in the
     /// same order.
     /// </summary>
     public static readonly DependencyProperty RibbonCheckBoxBorderColorProperty;
@@ -1102,7 +1102,7 @@ public partial class PaletteTheme : ThemeBase
 
     /// <summary>
     /// The Ribbon menu-item list box lists Background, Border, RollOverBackground and
-    /// RollOverBorder. QATMenuItemListBox at 1278 has the same four suffixes in a different order.
+    /// RollOverBorder. QATMenuItemListBox has the same four suffixes in a different order.
     /// Declaration order has no run-time effect here.
     /// </summary>
     public static readonly DependencyProperty RibbonMenuItemListBoxBackgroundColorProperty;
@@ -1225,7 +1225,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonGreenPanelBackgroundVerticalRightColor2Property;
 
     /// <summary>
-    /// This is the same 17 suffixes as the Green family at 964, in the same order.
+    /// This is the same 17 suffixes as the Green family, in the same order.
     /// </summary>
     public static readonly DependencyProperty RibbonBlueTabItemBackgroundDefaultColor1Property;
 
@@ -1262,7 +1262,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonBluePanelBackgroundVerticalRightColor2Property;
 
     /// <summary>
-    /// This is the same 17 suffixes as the Green family at 964, in the same order.
+    /// This is the same 17 suffixes as the Green family, in the same order.
     /// </summary>
     public static readonly DependencyProperty RibbonCyanTabItemBackgroundDefaultColor1Property;
 
@@ -1299,7 +1299,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonCyanPanelBackgroundVerticalRightColor2Property;
 
     /// <summary>
-    /// This is the same 17 suffixes as the Green family at 964, in the same order.
+    /// This is the same 17 suffixes as the Green family, in the same order.
     /// </summary>
     public static readonly DependencyProperty RibbonYellowTabItemBackgroundDefaultColor1Property;
 
@@ -1336,7 +1336,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty RibbonYellowPanelBackgroundVerticalRightColor2Property;
 
     /// <summary>
-    /// This is the same 17 suffixes as the Green family at 964, in the same order.
+    /// This is the same 17 suffixes as the Green family, in the same order.
     /// </summary>
     public static readonly DependencyProperty RibbonPurpleTabItemBackgroundDefaultColor1Property;
 
@@ -1404,7 +1404,7 @@ public partial class PaletteTheme : ThemeBase
     public static readonly DependencyProperty QATDisabledTextBoxBackgroundColorProperty;
 
     /// <summary>
-    /// These QAT button fields match the Ribbon button suffixes at 724–770, for example
+    /// These QAT button fields match the Ribbon button suffixes, for example
     /// QATButtonBackgroundPressedColor1 against RibbonButtonBackgroundPressedColor1.
     /// </summary>
     public static readonly DependencyProperty QATButtonBorderPressedColorProperty;
@@ -1551,7 +1551,7 @@ public partial class PaletteTheme : ThemeBase
     /// The colour control has four button states: Normal, MouseOver, Pressed and Checked. Each has
     /// a Border and a panel background pair numbered 1 and 2, giving 4 × 3 = 12 fields at
     /// 1318–1340. The list-box item has three states (plain, Pressed, Select) with the same three
-    /// parts, giving 3 × 3 = 9 fields at 1346–1362.
+    /// parts, giving 3 × 3 = 9 fields.
     /// </summary>
     public static readonly DependencyProperty ColorControlButtonBackgroundColor1Property;
 
@@ -1706,7 +1706,7 @@ public partial class PaletteTheme : ThemeBase
     /// colour and a brush for the same part must have different registered names. Unlike the later
     /// brush groups, most names in this first block do not match a colour field's stem: there is
     /// ContainerBackgroundBrush but no ContainerBackgroundColor. PaletteTreeOrListBackgroundBrush
-    /// is the one that matches a colour field, at 314.
+    /// is the one that matches a colour field.
     /// </summary>
     public static readonly DependencyProperty ActiveTextBrushProperty;
 
