@@ -5,7 +5,7 @@ using WindowsForms = System.Windows.Forms;
 namespace Autodesk.Windows.Palettes.Highlight
 {
     /// <summary>
-    /// Form support AcHightlight feature
+    /// Form support AcHighlight feature
     /// </summary>
     public class HighlightableForm : WindowsForms.Form
     {
